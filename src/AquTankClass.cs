@@ -1,0 +1,13 @@
+using System;
+
+namespace AquAdvisor
+{
+    class AquTankClass
+    {
+        public double AquDpeth;
+        public double AquGallon;
+        public double AquHeight;
+        public double AquLength;
+        public bool boolFilterByTankSize;
+    }
+}

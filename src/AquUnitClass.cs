@@ -1,0 +1,11 @@
+using System;
+
+namespace AquAdvisor
+{
+    class AquUnitClass
+    {
+        public String AquTankDimension;
+        public String AquTankVolume;
+        public String AquTemperature;
+    }
+}
