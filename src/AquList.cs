@@ -116,7 +116,7 @@ namespace AquAdvisor
 
             // Tank dimensions and volume start at zero and filtering by tank size starts off, so
             // nothing is excluded by tank size until the user enters a tank.
-            AquTank.AquDpeth = 0;
+            AquTank.AquDepth = 0;
             AquTank.AquGallon = 0;
             AquTank.AquHeight = 0;
             AquTank.AquLength = 0;      

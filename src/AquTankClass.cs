@@ -2,7 +2,7 @@ namespace AquAdvisor
 {
     class AquTankClass
     {
-        public double AquDpeth;
+        public double AquDepth;
         public double AquGallon;
         public double AquHeight;
         public double AquLength;

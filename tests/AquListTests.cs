@@ -22,7 +22,7 @@ public class AquListTests
         Assert.Null(list.AquListItem[200]);
         Assert.Equal(0, list.AquListSizeSelected);
         Assert.Equal(400, list.AquListItemSelected.Length);
-        Assert.Equal(0, list.AquTank.AquDpeth + list.AquTank.AquGallon + list.AquTank.AquHeight + list.AquTank.AquLength);
+        Assert.Equal(0, list.AquTank.AquDepth + list.AquTank.AquGallon + list.AquTank.AquHeight + list.AquTank.AquLength);
         Assert.False(list.AquTank.boolFilterByTankSize);
         Assert.Equal(new[] { "inch", "gallon", "Celsius" }, new[] { list.AquUnit.AquTankDimension, list.AquUnit.AquTankVolume, list.AquUnit.AquTemperature });
     }
